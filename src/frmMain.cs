@@ -218,8 +218,6 @@ namespace SPCalc {
             return "";
         }
         private string ConvertFloatToHex(string input, int dataLength, bool isLittleEndian) {
-            input = CorrectBadLength(input, dataLength, isLittleEndian);
-
             switch (dataLength) {
                 case DataLengthDWord:
                     return ConvertFrom.SingleFloatToHex(input, isLittleEndian);
