@@ -12,13 +12,9 @@ namespace SPCalc
         /// </summary>
         public static string ReverseString(string strInput)
         {
-            IEnumerable<string> h = Split(strInput, 2).Reverse();
+            IEnumerable<string> pairs = Split(strInput, 2).Reverse();
 
-            string strOutput = "";
-            string x = h.Aggregate("", (current, str) => current + str);
-            strOutput = strOutput + x;
-
-            return strOutput;
+            return pairs.Aggregate("", (current, str) => current + str);
         }
 
         /// <summary>
