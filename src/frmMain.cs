@@ -128,32 +128,31 @@ namespace SPCalc {
         /// and "123456789A" keeps its last eight digits, "3456789A".
         /// </summary>
         private string CorrectBadLength(string input, int dataLength, bool isLittleEndian) {
-            var Input = input;
             var dataLengthHex = dataLength * 2;
 
             //pad 0 at a minimum, can't do any conversions without it
-            if (Input.Length < 2) {
-                Input = Input.PadLeft(2, _zero);
+            if (input.Length < 2) {
+                input = input.PadLeft(2, _zero);
             }
 
             // Pad it left or right?
             if (isLittleEndian) {
-                Input = Hex.ReverseString(Input.PadRight(dataLengthHex, _zero));
+                input = Hex.ReverseString(input.PadRight(dataLengthHex, _zero));
             } else {
-                Input = Input.PadLeft(dataLengthHex, _zero);
+                input = input.PadLeft(dataLengthHex, _zero);
             }
 
             //substring to the digits that are supposed to be used
-            if (Input.Length > dataLengthHex) {
-                Input = Input.Substring(Input.Length - dataLengthHex);
+            if (input.Length > dataLengthHex) {
+                input = input.Substring(input.Length - dataLengthHex);
             }
 
             // undo Little Endian
             if (isLittleEndian) {
-                return Hex.ReverseString(Input);
+                return Hex.ReverseString(input);
             }
 
-            return Input;
+            return input;
         }
         /// <summary>
         /// The fitted hex string, not the raw input, goes to the converter, so it always has
