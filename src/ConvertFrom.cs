@@ -25,7 +25,7 @@ namespace SPCalc
         /// <summary>
         /// Padding character for fixed-width hex output.
         /// </summary>
-        static char _zero = Convert.ToChar("0");
+        static char _zero = '0';
 
         /// <summary>
         /// Single bytes have no byte order, so the endianness flag is ignored here and in the other

@@ -6,7 +6,7 @@ namespace SPCalc {
         /// <summary>
         /// Padding character used by CorrectBadLength.
         /// </summary>
-        private readonly char _zero = Convert.ToChar("0");
+        private readonly char _zero = '0';
         private readonly string[] _intDropdownDefault = new[] { "Byte", "Word (2 Bytes)", "Double Word (4 Bytes)", "Quad Word (8 Bytes)" };
         private readonly string[] _fltDropdownDefault = new[] { "Single Precision (4 Bytes)", "Double Precision (8 Bytes)" };
 
