@@ -280,13 +280,13 @@ namespace SPCalc {
 
             if (selected.Equals("Hex - Dec") || selected.Equals("Dec - Hex")) {
                 ckbUnsignedRight.Enabled = true;
-                FillComboxBox(_intDropdownDefault, cbxBytesRight);
+                FillComboBox(_intDropdownDefault, cbxBytesRight);
                 // The index is set after the list is refilled because Items.Clear drops the
                 // current selection.
                 cbxBytesRight.SelectedIndex = 2;
             } else {
                 ckbUnsignedRight.Enabled = false;
-                FillComboxBox(_fltDropdownDefault, cbxBytesRight);
+                FillComboBox(_fltDropdownDefault, cbxBytesRight);
                 cbxBytesRight.SelectedIndex = 0;
             }
         }
@@ -296,11 +296,11 @@ namespace SPCalc {
 
             if (selected.Equals("Hex - Dec") || selected.Equals("Dec - Hex")) {
                 ckbUnsignedLeft.Enabled = true;
-                FillComboxBox(_intDropdownDefault, cbxBytesLeft);
+                FillComboBox(_intDropdownDefault, cbxBytesLeft);
                 cbxBytesLeft.SelectedIndex = 2;
             } else {
                 ckbUnsignedLeft.Enabled = false;
-                FillComboxBox(_fltDropdownDefault, cbxBytesLeft);
+                FillComboBox(_fltDropdownDefault, cbxBytesLeft);
                 cbxBytesLeft.SelectedIndex = 0;
             }
         }
@@ -309,7 +309,7 @@ namespace SPCalc {
         /// Replaces every item, so any earlier selection is lost and the caller must set
         /// SelectedIndex again.
         /// </summary>
-        private void FillComboxBox(string[] list, ComboBox comboBox) {
+        private void FillComboBox(string[] list, ComboBox comboBox) {
             comboBox.Items.Clear();
             comboBox.Items.AddRange(list);
         }
