@@ -42,7 +42,7 @@ namespace SPCalc {
             txtOutputLeft.Text = ConvertValue(input, conversionType, dataType, isUnsignedValue, isLittleEndian);
 
             // Lowercasing is skipped for error text so the message stays as it was returned.
-            if (ErrorsCorrected(txtOutputLeft) == false) { //not an error
+            if (ErrorsColored(txtOutputLeft) == false) { //not an error
                 // Enable/Disable Lowercase
                 if (ckbLowercaseLeft.Checked) {
                     txtOutputLeft.Text = txtOutputLeft.Text.ToLower();
@@ -59,7 +59,7 @@ namespace SPCalc {
             // do whole conversion
             txtOutputRight.Text = ConvertValue(input, conversionType, dataType, isUnsignedValue, isLittleEndian);
 
-            if (ErrorsCorrected(txtOutputRight) == false) { //not an error
+            if (ErrorsColored(txtOutputRight) == false) { //not an error
                 // Enable/Disable Lowercase
                 if (ckbLowercaseRight.Checked) {
                     txtOutputRight.Text = txtOutputRight.Text.ToLower();
@@ -72,7 +72,7 @@ namespace SPCalc {
         /// the box red; otherwise it resets the colour to black. The check on length comes first
         /// because Substring(0, 5) throws on shorter text.
         /// </summary>
-        private bool ErrorsCorrected(TextBox txtOutput) {
+        private bool ErrorsColored(TextBox txtOutput) {
             if (txtOutput.Text.Length < 5) {
                 txtOutput.ForeColor = System.Drawing.Color.Black;
                 return false;
@@ -238,7 +238,7 @@ namespace SPCalc {
         }
         /// <summary>
         /// The conversionType strings must match the items in the cbxConvertType dropdowns exactly;
-        /// a text that matches no case yields an empty string, which ErrorsCorrected treats as a
+        /// a text that matches no case yields an empty string, which ErrorsColored treats as a
         /// normal result.
         /// </summary>
         private string ConvertValue(string input, string conversionType, string dataType, bool isUnsignedValue, bool isLittleEndian) {
