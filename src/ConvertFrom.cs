@@ -275,7 +275,7 @@ namespace SPCalc
                 // Reads each pair into one byte, most significant first. Fewer than eight digits
                 // leave trailing zero bytes, so "3F80" is read as 3F800000 = 1.
                 for (int i = 0, j = 0; i <= hexData.Length - 1; i += 2, ++j)
-                    bytes[j] = Byte.Parse(hexData[i] + hexData[i + 1].ToString(), System.Globalization.NumberStyles.HexNumber);
+                    bytes[j] = Byte.Parse(hexData[i] + hexData[i + 1].ToString(), NumberStyles.HexNumber);
                 
                 // BitConverter reads bytes in machine order, which is assumed little-endian here,
                 // so the big-endian array is flipped before conversion.
@@ -301,7 +301,7 @@ namespace SPCalc
                 byte[] bytes = new byte[8];
                 
                 for (int i = 0, j = 0; i <= hexData.Length - 1; i += 2, ++j)
-                    bytes[j] = Byte.Parse(hexData[i] + hexData[i + 1].ToString(), System.Globalization.NumberStyles.HexNumber);
+                    bytes[j] = Byte.Parse(hexData[i] + hexData[i + 1].ToString(), NumberStyles.HexNumber);
                 
                 Array.Reverse(bytes);
 
